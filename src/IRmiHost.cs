@@ -1,0 +1,21 @@
+#if (UNITY_2 || UNITY_3 || UNITY_4_6 || UNITY_4_7 || UNITY_5)
+#endif
+
+using System;
+
+namespace Nettention.Proud
+{
+  public interface IRmiHost
+  {
+    void AttachProxy(RmiProxy proxy);
+    void AttachStub(RmiStub stub);
+
+    void ShowNotImplementedRmiWarning(string RMIName);
+    void PostCheckReadMessage(Message msg, string RMIName);
+    
+    bool IsSimplePacketMode();
+    void NotifyException(HostID hostID, Exception ex);
+    bool IsExceptionEventAllowed();
+  }
+ 
+}
