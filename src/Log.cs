@@ -249,3 +249,39 @@ namespace Nettention.Proud
  }
 
 }
+
+namespace Nettention.Proud
+{
+ public enum EncryptMode
+ {
+   EncryptMode_None = 0,
+   EncryptMode_Secure = 1,
+   /// <summary>
+   /// Its strength is set by FastEncryptLevel.
+   /// </summary>
+   EncryptMode_Fast = 2,
+ };
+
+ public enum CompressMode
+ {
+   CompressMode_None = 0,
+   CompressMode_Compressed = 1,
+ };
+
+ public enum ConnectionState
+ {
+   ConnectionState_Disconnected = 0,
+   ConnectionState_Connecting = 1,
+   ConnectionState_Connected = 2,
+   ConnectionState_Disconnecting = 3,
+ };
+
+ public enum DirectP2PStartCondition
+ {
+   /// <summary>
+   /// Direct P2P is tried when a message first needs it.
+   /// </summary>
+   DirectP2PStartCondition_Jit = 0,
+   DirectP2PStartCondition_Always = 1,
+ };
+}

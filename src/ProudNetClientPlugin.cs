@@ -231,8 +231,7 @@ public class ProudNetClientPlugin {
   }
 
   /// <summary>
-  /// nativeData must already hold room for dataLength bytes; this copies into it and does not
-  /// resize it.
+  /// Sets the native byte array at nativeData to the dataLength bytes at data.
   /// </summary>
   public static void CopyManagedByteArrayToNativeByteArray(IntPtr data, int dataLength, IntPtr nativeData) {
     ProudNetClientPluginPINVOKE.CopyManagedByteArrayToNativeByteArray(data, dataLength, nativeData);
