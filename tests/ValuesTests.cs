@@ -151,7 +151,7 @@ namespace ProudNetClientPlugin.Tests
             Assert.Throws<ArgumentNullException>(() => NamedAddrPort.From(null));
             Assert.Throws<ArgumentNullException>(() => new NativeException((NativeException)null));
             Assert.Throws<ArgumentNullException>(() => Guid.GetString(null));
-            Assert.Throws<ArgumentNullException>(() => Guid.ConvertStringToUUID("5f4a2b1c-8d3e-4f60-9a7b-0c1d2e3f4a5b", null));
+            Assert.Throws<ArgumentNullException>(() => Guid.ConvertStringToUUID(StandInServer.ProtocolVersion, null));
             // Each exception was retrieved, so the next native call does not throw.
             Assert.Equal("10.0.0.1", NamedAddrPort.From(AddrPort.FromIPPortV4("10.0.0.1", 1)).addr);
         }
@@ -196,7 +196,7 @@ namespace ProudNetClientPlugin.Tests
             Assert.Equal(ThreadModel.ThreadModel_SingleThreaded, param.userWorkerThreadModel);
             param.serverIP = "game.example";
             param.serverPort = 33334;
-            param.protocolVersion = new Guid("5f4a2b1c-8d3e-4f60-9a7b-0c1d2e3f4a5b");
+            param.protocolVersion = new Guid(StandInServer.ProtocolVersion);
             var pool = new IntArray();
             pool.Add(40000);
             param.localUdpPortPool = pool;
@@ -204,7 +204,7 @@ namespace ProudNetClientPlugin.Tests
             param.userWorkerThreadModel = ThreadModel.ThreadModel_UseExternalThreadPool;
             Assert.Equal("game.example", param.serverIP);
             Assert.Equal(33334, param.serverPort);
-            Assert.Equal("5f4a2b1c-8d3e-4f60-9a7b-0c1d2e3f4a5b", Guid.GetString(param.protocolVersion));
+            Assert.Equal(StandInServer.ProtocolVersion, Guid.GetString(param.protocolVersion));
             Assert.Equal(40000, param.localUdpPortPool.Get(0));
             Assert.True(param.simplePacketMode);
             Assert.Equal(ThreadModel.ThreadModel_UseExternalThreadPool, param.userWorkerThreadModel);
