@@ -49,6 +49,17 @@ namespace ProudNetClientPlugin.Tests
                     // The sender is not sent its own group message.
                     Assert.Empty(first.Messages);
 
+                    using (var proxy = new RmiTests.GreetProxy())
+                    using (var stub = new RmiTests.GreetStub())
+                    {
+                        a.AttachProxy(proxy);
+                        b.AttachStub(stub);
+                        Assert.True(proxy.Call(idB, RmiTests.Greet, 3, "to a peer"));
+                        StandInServer.Pump(() => stub.Calls.Count == 1, a, b);
+                        Assert.Equal((idA, 3, "to a peer"), stub.Calls[0]);
+                        Assert.True(stub.LastContext.relayed);
+                    }
+
                     b.Disconnect();
                     StandInServer.Pump(() => first.MemberLeaves.Count == 1, a);
                     Assert.Equal((idB, group, 1), first.MemberLeaves[0]);

@@ -7,10 +7,10 @@ namespace ProudNetClientPlugin.Tests
 {
     public class RmiTests
     {
-        const RmiID Greet = (RmiID)2001;
+        internal const RmiID Greet = (RmiID)2001;
         const RmiID Unknown = (RmiID)2999;
 
-        class GreetProxy : RmiProxy
+        internal class GreetProxy : RmiProxy
         {
             public override RmiID[] GetRmiIDList() { return new[] { Greet }; }
 
@@ -24,10 +24,11 @@ namespace ProudNetClientPlugin.Tests
             }
         }
 
-        class GreetStub : RmiStub
+        internal class GreetStub : RmiStub
         {
             public readonly List<(HostID sender, int number, string text)> Calls = new List<(HostID, int, string)>();
             public bool Throw;
+            public RmiContext LastContext;
 
             public override RmiID[] GetRmiIDList() { return new[] { Greet }; }
 
@@ -42,6 +43,7 @@ namespace ProudNetClientPlugin.Tests
                     throw new InvalidOperationException("from a stub");
                 core.PostCheckReadMessage(message, "Greet");
                 Calls.Add((rmiContext.sentFrom, number, text));
+                LastContext = rmiContext;
                 return true;
             }
         }
@@ -65,6 +67,7 @@ namespace ProudNetClientPlugin.Tests
                     Assert.True(proxy.Call(HostID.HostID_Server, Greet, 7, "héllo"));
                     StandInServer.Pump(() => stub.Calls.Count == 1, client);
                     Assert.Equal((HostID.HostID_Server, 7, "héllo"), stub.Calls[0]);
+                    Assert.False(stub.LastContext.relayed);
 
                     Assert.True(proxy.Call(HostID.HostID_Server, Unknown, 1, "nobody"));
                     StandInServer.Pump(() => unprocessed.Count == 1, client);
