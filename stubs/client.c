@@ -174,7 +174,7 @@ static void handle_frame(Client *c, int type, const uint8_t *b, int len) {
     break;
   case W_REFUSE: {
     char comment[256];
-    snprintf(comment, sizeof comment, "%.*s", len - 4, (const char *)b + 4);
+    snprintf(comment, sizeof comment, "%.*s", len > 4 ? len - 4 : 0, (const char *)b + 4);
     finish(c, len >= 4 ? (int)w_get32(b) : ET_INVALID_PACKET_FORMAT, comment);
     break;
   }

@@ -36,7 +36,8 @@ void swig_throw(int kind, const char *message, const char *paramName) {
 
 /* A string return is a heap copy that the runtime frees. */
 char *dup_str(const char *s) { return strdup(s ? s : ""); }
-static void set_str(char **field, const char *v) { free(*field); *field = strdup(v ? v : ""); }
+/* Copies before freeing, so that a field can be set from itself. */
+static void set_str(char **field, const char *v) { char *copy = strdup(v ? v : ""); free(*field); *field = copy; }
 
 /* ---- arrays ---- */
 
