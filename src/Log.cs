@@ -248,10 +248,6 @@ namespace Nettention.Proud
   Splitter = 254
  }
 
-}
-
-namespace Nettention.Proud
-{
  public enum EncryptMode
  {
    EncryptMode_None = 0,
