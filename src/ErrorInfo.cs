@@ -126,11 +126,11 @@ public class ErrorInfo : IDisposable {
   }
 
   /// <summary>
-  /// A zero native pointer yields null. The wrapper is built with cMemoryOwn false.
+  /// A zero native pointer yields null. The wrapper owns the native copy, so Dispose deletes it.
   /// </summary>
   public ErrorInfo Clone() {
     IntPtr cPtr = ProudNetClientPluginPINVOKE.ErrorInfo_Clone(swigCPtr);
-    return (cPtr == IntPtr.Zero) ? null : new ErrorInfo(cPtr, false);
+    return (cPtr == IntPtr.Zero) ? null : new ErrorInfo(cPtr, true);
   }
 
   public static string TypeToString(ErrorType e) {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Threading;
 using Nettention.Proud;
 using Xunit;
@@ -105,6 +106,25 @@ namespace ProudNetClientPlugin.Tests
             client.P2PMemberJoinHandler = (member, group, count, field) => Joins.Add((member, group, count));
             client.P2PMemberLeaveHandler = (member, group, count) => MemberLeaves.Add((member, group, count));
             client.ExceptionHandler = (remote, ex) => Exceptions.Add(ex);
+        }
+    }
+
+    /// <summary>
+    /// The bytes that the process's C heap holds in use (glibc's mallinfo2), to tell whether a
+    /// disposed wrapper freed its native object.
+    /// </summary>
+    static class NativeHeap
+    {
+        [StructLayout(LayoutKind.Sequential)]
+        struct MallInfo2 { public UIntPtr arena, ordblks, smblks, hblks, hblkhd, usmblks, fsmblks, uordblks, fordblks, keepcost; }
+
+        [DllImport("libc", EntryPoint = "mallinfo2")]
+        static extern MallInfo2 mallinfo2();
+
+        public static long InUse()
+        {
+            MallInfo2 info = mallinfo2();
+            return (long)info.uordblks.ToUInt64() + (long)info.hblkhd.ToUInt64();
         }
     }
 }

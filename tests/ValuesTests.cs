@@ -143,6 +143,12 @@ namespace ProudNetClientPlugin.Tests
             Assert.Equal("version 2", clone.comment);
             Assert.Equal(HostID.HostID_Server, clone.remote);
             Assert.Equal("test", clone.source);
+
+            // A disposed clone frees its native copy.
+            info.comment = new string('x', 1 << 20);
+            long inUse = NativeHeap.InUse();
+            for (int i = 0; i < 64; i++) info.Clone().Dispose();
+            Assert.True(NativeHeap.InUse() - inUse < 32 << 20, "the clones' native copies leaked");
         }
 
         [Fact]
