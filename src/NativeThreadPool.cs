@@ -44,12 +44,11 @@ public class NativeThreadPool : IDisposable {
   }
 
   /// <summary>
-  /// The wrapper is built with cMemoryOwn false, so Dispose never deletes the native pool. A zero
-  /// pointer yields null.
+  /// The wrapper owns the new native pool, so Dispose deletes it. A zero pointer yields null.
   /// </summary>
   internal static NativeThreadPool Create(int threadCount) {
     IntPtr cPtr = ProudNetClientPluginPINVOKE.NativeThreadPool_Create(threadCount);
-    NativeThreadPool ret = (cPtr == IntPtr.Zero) ? null : new NativeThreadPool(cPtr, false);
+    NativeThreadPool ret = (cPtr == IntPtr.Zero) ? null : new NativeThreadPool(cPtr, true);
     // Native failures are parked as a pending exception. Checking after wrapping turns them into a
     // throw instead of a returned object.
     if (ProudNetClientPluginPINVOKE.SWIGPendingException.Pending) throw ProudNetClientPluginPINVOKE.SWIGPendingException.Retrieve();

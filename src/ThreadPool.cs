@@ -37,9 +37,6 @@ namespace Nettention.Proud
         {
             if (m_nativeThreadPool == null)
                 return;
-            // NativeThreadPool.Create hands out a wrapper that does not own the pool, so this owner
-            // deletes it.
-            ProudNetClientPluginPINVOKE.delete_NativeThreadPool(NativeThreadPool.getCPtr(m_nativeThreadPool));
             m_nativeThreadPool.Dispose();
             m_nativeThreadPool = null;
         }

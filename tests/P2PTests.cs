@@ -95,6 +95,11 @@ namespace ProudNetClientPlugin.Tests
                     pool.Process(50);
                 Assert.Equal(ErrorType.ErrorType_Ok, result.errorType);
             }
+
+            // A disposed pool frees its native side.
+            long inUse = NativeHeap.InUse();
+            for (int i = 0; i < 200000; i++) NativeThreadPool.Create(1).Dispose();
+            Assert.True(NativeHeap.InUse() - inUse < 2 << 20, "the native pools leaked");
         }
     }
 }
