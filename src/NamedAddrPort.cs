@@ -84,7 +84,9 @@ public class NamedAddrPort : IDisposable {
 	public static NamedAddrPort FromAddrPort(string addr, ushort port)
 	{
 		// The caller owns the returned object and should dispose it to free the native side.
-		return new NamedAddrPort(ProudNetClientPluginPINVOKE.NamedAddrPort_FromAddrPort(addr, port), true);
+		NamedAddrPort ret = new NamedAddrPort(ProudNetClientPluginPINVOKE.NamedAddrPort_FromAddrPort(addr, port), true);
+		if (ProudNetClientPluginPINVOKE.SWIGPendingException.Pending) throw ProudNetClientPluginPINVOKE.SWIGPendingException.Retrieve();
+		return ret;
 	}
 
   public static NamedAddrPort From(AddrPort src) {
