@@ -47,24 +47,23 @@ public class Guid : IDisposable {
 	{
 		// System.Guid throws on a malformed string. The native object from this() already exists
 		// then and is left for the finalizer.
-		System.Guid self = new System.Guid(str);
-		MangedGuidToNativeGuid(this, self);
+		ManagedGuidToNativeGuid(this, new System.Guid(str));
 	}
 
 	//!< .NET Guid로부터 변환한다.
 	public Guid(System.Guid managedGuid):
 		this()
 	{
-		MangedGuidToNativeGuid(this, managedGuid);
+		ManagedGuidToNativeGuid(this, managedGuid);
 	}
 
 	//!< .NET Guid로부터 변환한다.
 	public void Set(System.Guid managedGuid)
 	{
-		MangedGuidToNativeGuid(this, managedGuid);
+		ManagedGuidToNativeGuid(this, managedGuid);
 	}
 
-	internal unsafe static void MangedGuidToNativeGuid(Nettention.Proud.Guid proudGuid, System.Guid managedGuid)
+	internal unsafe static void ManagedGuidToNativeGuid(Nettention.Proud.Guid proudGuid, System.Guid managedGuid)
 	{
         // ToByteArray always yields 16 bytes, with the first three fields little-endian, so 16 is
         // passed as the length.
