@@ -1,14 +1,13 @@
 using System;
-using System.Linq;
 
 namespace Nettention.Proud
 {
     class NativeInternalNetClient
     {
-        unsafe internal static bool SendUserMessage(NativeNetClient natvieNetClient, HostID remote, RmiContext rmiContext, ByteArray payload)
+        unsafe internal static bool SendUserMessage(NativeNetClient nativeNetClient, HostID remote, RmiContext rmiContext, ByteArray payload)
         {
             // A null client reports failure instead of throwing.
-            if (natvieNetClient == null)
+            if (nativeNetClient == null)
                 return false;
 
             bool ret = false;
@@ -20,7 +19,7 @@ namespace Nettention.Proud
                 try
                 {
                     nativeRmiContext = ConvertToNative.RmiContextToNative(rmiContext);
-                    ret = natvieNetClient.SendUserMessage(remote, nativeRmiContext, new IntPtr(p), payload.Count);
+                    ret = nativeNetClient.SendUserMessage(remote, nativeRmiContext, new IntPtr(p), payload.Count);
                 }
                 finally
                 {
