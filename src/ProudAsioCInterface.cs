@@ -3,19 +3,19 @@ using System.Runtime.InteropServices;
 
 namespace Nettention.Proud {
 public class ProudDelegate {
-  public delegate void Delegate_0(IntPtr userData1, IntPtr userData2);
+  public delegate void Delegate_0(IntPtr userData1, IntPtr args);
   public delegate int Delegate_1(IntPtr userData1);
-  public delegate void Delegate_10(IntPtr userData1, int startOfDataPosInMessage, int msgSeq, int numberOfByteToRead);
-  public delegate void Delegate_11(IntPtr userData1, int count, int typeAliasIndex);
-  public delegate void Delegate_12(IntPtr userData1, int watermarkMark);
+  public delegate void Delegate_10(IntPtr userData1, int memberHostID, int groupHostID, int memberCount);
+  public delegate void Delegate_11(IntPtr userData1, int remoteHostID, int reason);
+  public delegate void Delegate_12(IntPtr userData1, int value);
   public delegate void Delegate_2(int hostID, IntPtr userData0);
-  public delegate void Delegate_3(IntPtr userData1, int hostID, IntPtr userData2);
-  public delegate bool Delegate_4(IntPtr userData1, IntPtr addrPort, long replyFromPort);
+  public delegate void Delegate_3(IntPtr userData1, int hostID, IntPtr exception);
+  public delegate bool Delegate_4(IntPtr userData1, IntPtr receivedMessage, long hostTag);
   public delegate void Delegate_5(IntPtr userData1);
   public delegate IntPtr Delegate_6(IntPtr userData1);
-  public delegate void Delegate_7(IntPtr userData1, int hostID, IntPtr msg, IntPtr readOffset, int someByteCount);
-  public delegate void Delegate_8(IntPtr userData1, IntPtr content, IntPtr relayedFromAddrPort);
-  public delegate void Delegate_9(IntPtr userData1, int hostID, int errorCode, int detailCode, IntPtr comment);
+  public delegate void Delegate_7(IntPtr userData1, int hostID, IntPtr rmiContext, IntPtr payload, int payloadLength);
+  public delegate void Delegate_8(IntPtr userData1, IntPtr errorInfo, IntPtr replyData);
+  public delegate void Delegate_9(IntPtr userData1, int memberHostID, int groupHostID, int memberCount, IntPtr customField);
 }
 public class NativeNetUtil : IDisposable {
   private HandleRef swigCPtr;
