@@ -1,6 +1,3 @@
-#if (UNITY_2 || UNITY_3 || UNITY_4_6 || UNITY_4_7 || UNITY_5)
-#endif
-
 using System;
 
 namespace Nettention.Proud
