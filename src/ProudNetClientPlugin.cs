@@ -76,8 +76,8 @@ public class ProudNetClientPlugin {
   /// Stores a managed handle on the native event object so native callbacks can find their managed
   /// owner; the handle must stay valid as long as callbacks can fire.
   /// </summary>
-  public static void NetClientEvent_SetCSharpHandle(IntPtr obj1, IntPtr obj2) {
-    ProudNetClientPluginPINVOKE.NetClientEvent_SetCSharpHandle(obj1, obj2);
+  public static void NetClientEvent_SetCSharpHandle(IntPtr eventWrap, IntPtr csharpHandle) {
+    ProudNetClientPluginPINVOKE.NetClientEvent_SetCSharpHandle(eventWrap, csharpHandle);
   }
 
   /// <summary>
@@ -177,8 +177,8 @@ public class ProudNetClientPlugin {
   /// Same pairing as the event wrapper: the stub needs its managed handle set before the native
   /// layer routes received messages through it.
   /// </summary>
-  public static void RmiStub_SetCSharpHandle(IntPtr obj1, IntPtr obj2) {
-    ProudNetClientPluginPINVOKE.RmiStub_SetCSharpHandle(obj1, obj2);
+  public static void RmiStub_SetCSharpHandle(IntPtr stubWrap, IntPtr csharpHandle) {
+    ProudNetClientPluginPINVOKE.RmiStub_SetCSharpHandle(stubWrap, csharpHandle);
   }
 
   /// <summary>
@@ -197,8 +197,8 @@ public class ProudNetClientPlugin {
     ProudNetClientPluginPINVOKE.RmiStub_SetCallbackProcessReceivedMessage(obj, callback);
   }
 
-  public static void RmiProxy_SetCSharpHandle(IntPtr obj1, IntPtr obj2) {
-    ProudNetClientPluginPINVOKE.RmiProxy_SetCSharpHandle(obj1, obj2);
+  public static void RmiProxy_SetCSharpHandle(IntPtr proxyWrap, IntPtr csharpHandle) {
+    ProudNetClientPluginPINVOKE.RmiProxy_SetCSharpHandle(proxyWrap, csharpHandle);
   }
 
   public static void RmiProxy_SetCallbackGetRmiIDList(IntPtr obj, ProudDelegate.Delegate_6 callback) {
@@ -213,8 +213,8 @@ public class ProudNetClientPlugin {
   /// remotes points to remoteCount entries and data to dataLength bytes; both must stay pinned or
   /// otherwise fixed in memory until this call returns.
   /// </summary>
-  public static bool RmiProxy_RmiSend(IntPtr obj1, IntPtr remotes, int remoteCount, NativeRmiContext context, IntPtr data, int dataLength, string RMIName, int RMIId) {
-    bool ret = ProudNetClientPluginPINVOKE.RmiProxy_RmiSend(obj1, remotes, remoteCount, NativeRmiContext.getCPtr(context), data, dataLength, RMIName, RMIId);
+  public static bool RmiProxy_RmiSend(IntPtr proxyWrap, IntPtr remotes, int remoteCount, NativeRmiContext context, IntPtr data, int dataLength, string RMIName, int RMIId) {
+    bool ret = ProudNetClientPluginPINVOKE.RmiProxy_RmiSend(proxyWrap, remotes, remoteCount, NativeRmiContext.getCPtr(context), data, dataLength, RMIName, RMIId);
     // The native call cannot throw across the boundary, so an error raised there is parked as a
     // pending exception; checking it right after the call rethrows it here instead of letting it
     // surface on an unrelated later call.
